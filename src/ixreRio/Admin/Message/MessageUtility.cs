@@ -313,13 +313,13 @@ namespace Aspen.ixreRio.Admin.Message
         /// <param name="healthCode">The health code for the source service.</param>
         /// <param name="statusCodes">An array of strings of status codes indicating how the service currently has its health code.</param>
         /// <param name="details">A text description for the current health status.</param>
-        /// <param name="verison">The version value reported by the Service.</param>
+        /// <param name="version">The version value reported by the Service.</param>
         /// <param name="sessions">Applies to ODR service only. Reports about all active sessions managed by its Sessions Manager.</param>
         /// <param name="hours">The timeout hours.</param>
         /// <param name="minutes">The timeout minutes.</param>
         /// <param name="seconds">The timeout seconds.</param>
         /// <returns>The XML-ready object containing information for a received Service Status Message.</returns>
-        public AspenAdminMessage createServiceStatusMessage(String serviceType, HealthCode healthCode, StatusCode[] statusCodes, String details, String verison,
+        public AspenAdminMessage createServiceStatusMessage(String serviceType, HealthCode healthCode, StatusCode[] statusCodes, String details, String version,
             ServiceSession[] sessions, int hours, int minutes, int seconds)
         {
             ServiceStatusMessage serviceStatusMessage = new ServiceStatusMessage();
@@ -336,7 +336,7 @@ namespace Aspen.ixreRio.Admin.Message
             serviceStatusMessage.ServiceStatus.StatusCode = statusCodes;
             serviceStatusMessage.ServiceStatus.uptime = calculateUptime(serviceStatusMessage.Metadata.messageTime - startTime);
             serviceStatusMessage.ServiceStatus.Sessions = sessions;
-            serviceStatusMessage.ServiceStatus.version = verison;
+            serviceStatusMessage.ServiceStatus.version = version;
 
             serviceStatusMessage.Heartbeat = new Heartbeat();
             serviceStatusMessage.Heartbeat.hours = hours;
