@@ -177,23 +177,23 @@ namespace Aspen.ixreRio.Admin.Message
         /// <returns>The XML-ready object containing information for a received AR status message.</returns>
         public AspenAdminMessage createARStatusMessage(int count, int lookup, int stati, ARApplicationStatus[] status, int hours, int minutes, int seconds)
         {
-            ARStatusMessage aRStatusMessage = new ARStatusMessage();
+            ARStatusMessage arStatusMessage = new ARStatusMessage();
 
-            aRStatusMessage.Metadata = createMetadata(MessageType.AR_STATUS, "");
+            arStatusMessage.Metadata = createMetadata(MessageType.AR_STATUS, "");
 
-            aRStatusMessage.ARStatus = new ARStatus();
-            aRStatusMessage.ARStatus.count = count;
-            aRStatusMessage.ARStatus.lookupcount = lookup;
-            aRStatusMessage.ARStatus.uptime = calculateUptime(aRStatusMessage.Metadata.messageTime - startTime);
-            aRStatusMessage.ARStatus.statuscount = stati;
-            aRStatusMessage.ARApplicationStatus = status;
+            arStatusMessage.ARStatus = new ARStatus();
+            arStatusMessage.ARStatus.count = count;
+            arStatusMessage.ARStatus.lookupcount = lookup;
+            arStatusMessage.ARStatus.uptime = calculateUptime(arStatusMessage.Metadata.messageTime - startTime);
+            arStatusMessage.ARStatus.statuscount = stati;
+            arStatusMessage.ARApplicationStatus = status;
 
-            aRStatusMessage.Heartbeat = new Heartbeat();
-            aRStatusMessage.Heartbeat.hours = hours;
-            aRStatusMessage.Heartbeat.minutes = minutes;
-            aRStatusMessage.Heartbeat.seconds = seconds;
+            arStatusMessage.Heartbeat = new Heartbeat();
+            arStatusMessage.Heartbeat.hours = hours;
+            arStatusMessage.Heartbeat.minutes = minutes;
+            arStatusMessage.Heartbeat.seconds = seconds;
 
-            return aRStatusMessage;
+            return arStatusMessage;
         }
 
         /// <summary>
@@ -360,25 +360,25 @@ namespace Aspen.ixreRio.Admin.Message
         /// <returns>The XML-ready object containing information for a received SR status message.</returns>
         public AspenAdminMessage createSRStatusMessage(int count, int request, int stati, SRServiceStatus[] status, SRServiceInfo[] srInfo, int hours, int minutes, int seconds)
         {
-            SRStatusMessage SrStatusMessage = new SRStatusMessage();
+            SRStatusMessage srStatusMessage = new SRStatusMessage();
 
-            SrStatusMessage.Metadata = createMetadata(MessageType.SR_STATUS, "");
+            srStatusMessage.Metadata = createMetadata(MessageType.SR_STATUS, "");
 
-            SrStatusMessage.SRStatus = new SRStatus();
-            SrStatusMessage.SRStatus.count = count;
-            SrStatusMessage.SRStatus.requestcount = request;
-            SrStatusMessage.SRStatus.uptime = calculateUptime(SrStatusMessage.Metadata.messageTime - startTime);
-            SrStatusMessage.SRStatus.statuscount = stati;
-            SrStatusMessage.SRServiceStatus = status;
+            srStatusMessage.SRStatus = new SRStatus();
+            srStatusMessage.SRStatus.count = count;
+            srStatusMessage.SRStatus.requestcount = request;
+            srStatusMessage.SRStatus.uptime = calculateUptime(srStatusMessage.Metadata.messageTime - startTime);
+            srStatusMessage.SRStatus.statuscount = stati;
+            srStatusMessage.SRServiceStatus = status;
 
-            SrStatusMessage.Heartbeat = new Heartbeat();
-            SrStatusMessage.Heartbeat.hours = hours;
-            SrStatusMessage.Heartbeat.minutes = minutes;
-            SrStatusMessage.Heartbeat.seconds = seconds;
+            srStatusMessage.Heartbeat = new Heartbeat();
+            srStatusMessage.Heartbeat.hours = hours;
+            srStatusMessage.Heartbeat.minutes = minutes;
+            srStatusMessage.Heartbeat.seconds = seconds;
 
-            SrStatusMessage.SRServiceInfo = srInfo;
+            srStatusMessage.SRServiceInfo = srInfo;
 
-            return SrStatusMessage;
+            return srStatusMessage;
         }
 
         /// <summary>
